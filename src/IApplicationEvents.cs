@@ -1,0 +1,30 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+namespace BarTender
+{
+    [ComVisible(false)]
+    public delegate void IApplicationEvents_OnCommandLineCompletedEventHandler([MarshalAs(UnmanagedType.BStr)] string ResponseString, [MarshalAs(UnmanagedType.Interface)] ref Messages Messages, [MarshalAs(UnmanagedType.BStr)] string CommandLine);
+
+    [ComVisible(false)]
+    public delegate void IApplicationEvents_OnNewPrintJobEventHandler([MarshalAs(UnmanagedType.BStr)] string PrinterName, int JobID);
+
+    [ComImport]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
+    [Guid("F057BB82-74E7-4174-9ECE-DCBDA33CCD2C")]
+    public interface IApplicationEvents
+    {
+        [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        [DispId(19)]
+        void OnCommandLineCompleted(
+          [MarshalAs(UnmanagedType.BStr)] string ResponseString,
+          [MarshalAs(UnmanagedType.Interface)] ref Messages Messages,
+          [MarshalAs(UnmanagedType.BStr)] string CommandLine);
+
+        [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        [DispId(21)]
+        void OnNewPrintJob([MarshalAs(UnmanagedType.BStr)] string PrinterName, int JobID);
+    }
+}
