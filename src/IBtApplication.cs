@@ -70,4 +70,11 @@ namespace BarTender
         [DispId(36)]
         bool UnImpersonateUser();
     }
+
+    [ComImport]
+    [Guid("75248841-42D0-11D2-B7D3-00104B639F6F")]
+    [CoClass(typeof(ApplicationClass))]
+    public interface Application : IBtApplication, IApplicationEvents_Event
+    {
+    }
 }

@@ -26,4 +26,17 @@ namespace BarTender
         [return: MarshalAs(UnmanagedType.Interface)]
         Database GetDatabase([In][MarshalAs(UnmanagedType.Struct)] object Index);
     }
+
+    [ComImport]
+    [Guid("27869FD3-3405-4C7D-A102-BB5577B0796E")]
+    public interface Database
+    {
+    }
+
+    [ComImport]
+    [Guid("46ECE465-6C20-11D3-9CA5-00104B9C1746")]
+    [CoClass(typeof(DatabasesClass))]
+    public interface Databases : IBtDatabases
+    {
+    }
 }

@@ -35,4 +35,10 @@ namespace BarTender
         [DispId(10006)]
         void SetXML([In][MarshalAs(UnmanagedType.BStr)] string Value);
     }
+
+    [ComImport]
+    [Guid("8FC5B386-0AFC-469D-AAA5-3F0E3BC26367")]
+    public interface DesignObject : IBtDesignObject
+    {
+    }
 }

@@ -44,4 +44,11 @@ namespace BarTender
         [return: MarshalAs(UnmanagedType.Interface)]
         DesignObject Create([In] BtObjectType objectType);
     }
+
+    [ComImport]
+    [Guid("8C28D1E8-6056-4EC8-8AE6-4265D198A5A5")]
+    [CoClass(typeof(DesignObjectsClass))]
+    public interface DesignObjects : IBtDesignObjects
+    {
+    }
 }

@@ -4,6 +4,58 @@ namespace BarTender
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
+    [Guid("FE56B854-FC56-4578-94E7-EA3CCC4529AC"), TypeLibType((short) 0x1010), InterfaceType((short) 2), ComImport]
+    public interface DBtApplication
+    {
+        bool Visible { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        string SAPIDocDefinitionFile { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        BtVisibleWindows VisibleWindows { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        bool TopMost { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        uint ParentWindow { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(9), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        void Quit(BtSaveOptions SaveChanges = BtSaveOptions.btPromptSave);
+        [DispId(10), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        void Save(bool prompt = true);
+        [DispId(11), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        void CommandLine([In, MarshalAs(UnmanagedType.BStr)] string CommandLine);
+        [return: MarshalAs(UnmanagedType.BStr)]
+        [DispId(17), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        string XMLScript([In, MarshalAs(UnmanagedType.BStr)] string XMLScript, [In] BtXMLSourceType SourceType, [Out, MarshalAs(UnmanagedType.Interface)] out Messages Messages);
+    }
+
+    [Guid("233B1ECD-0709-4F2F-9378-9E4BEAD89AF5"), TypeLibType((short) 0x1010), InterfaceType((short) 2), ComImport]
+    public interface DBtDatabases
+    {
+        string Configuration { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(3), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        object Item([MarshalAs(UnmanagedType.Struct)] ref object Index);
+        [DispId(4), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        object GetDatabase([MarshalAs(UnmanagedType.Struct)] object Index);
+    }
+
+    [Guid("EEA16F4E-3960-4733-9F67-BD160378274A"), TypeLibType((short) 0x1010), InterfaceType((short) 2), ComImport]
+    public interface DBtDesignObjects
+    {
+        [DispId(2), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        object Item([MarshalAs(UnmanagedType.Struct)] ref object Index);
+        [DispId(3), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        object Find([MarshalAs(UnmanagedType.BStr)] string Name);
+        [DispId(4), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string ExportDataSourceValuesToXML();
+        [DispId(5), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        int ImportDataSourceValuesFromXML([MarshalAs(UnmanagedType.BStr)] string dataSourceXML);
+        [DispId(6), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        int Delete([MarshalAs(UnmanagedType.BStr)] string objectName);
+        [DispId(7), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        object Create(BtObjectType objectType);
+    }
+
     [Guid("8786AEA3-17EC-11D1-8AD8-006097D76312"), TypeLibType((short) 0x1010), InterfaceType((short) 2), ComImport]
     public interface DBtFormat
     {
@@ -145,5 +197,58 @@ namespace BarTender
         int Retries { [DispId(11), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(11), MethodImpl(MethodImplOptions.InternalCall)] set; }
         [DispId(12)]
         int AlternateRetries { [DispId(12), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(12), MethodImpl(MethodImplOptions.InternalCall)] set; }
+    }
+
+    [Guid("0A034461-0828-4066-BC96-F8D4566D30BC"), TypeLibType((short) 0x1010), InterfaceType((short) 2), ComImport]
+    public interface DBtNamedSubStrings
+    {
+        [DispId(2), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        object Item([MarshalAs(UnmanagedType.Struct)] ref object Index);
+        [DispId(3), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string GetAll([MarshalAs(UnmanagedType.BStr)] string nameValueDelimiter, [MarshalAs(UnmanagedType.BStr)] string recordDelimiter);
+        [DispId(4), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        void SetAll([MarshalAs(UnmanagedType.BStr)] string subStringsAndValues, [MarshalAs(UnmanagedType.BStr)] string delimiter);
+        [DispId(5), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        object GetSubString([MarshalAs(UnmanagedType.Struct)] object Index);
+    }
+
+    [Guid("69930EB0-4675-40DF-9ED0-44C317BA63F0"), TypeLibType((short) 0x1010), InterfaceType((short) 2), ComImport]
+    public interface DBtPageSetup
+    {
+        string PaperName { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        int PaperID { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        BtOrientation Orientation { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        int LabelColumns { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        int LabelRows { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        bool LabelSizeManual { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        BtShape LabelShape { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        BtShape LabelCorners { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        bool LabelHole { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        bool LabelGapManual { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        bool Mirror { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        bool Inverse { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        string Tray { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        BtStartingPositionSelectionMethod StartingPositionSelectionMethod { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        bool PromptForStartingPosition { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        float this[[In] BtUnits units] { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+        [DispId(23), MethodImpl(MethodImplOptions.InternalCall)]
+        void SetStock([In, MarshalAs(UnmanagedType.BStr)] string StockCategory, [In, MarshalAs(UnmanagedType.BStr)] string StockType);
+    }
+
+    [Guid("DF99461E-3CD2-4612-8A99-39CE3BCECFEC"), TypeLibType((short) 0x1010), InterfaceType((short) 2), ComImport]
+    public interface DBtQueryPrompts
+    {
+        [DispId(2), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        object Item([MarshalAs(UnmanagedType.Struct)] ref object Index);
+        [DispId(3), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        object GetQueryPrompt([MarshalAs(UnmanagedType.Struct)] object Index);
+        [DispId(4), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string ExportToXML();
     }
 }

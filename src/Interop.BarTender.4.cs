@@ -92,6 +92,11 @@ namespace BarTender {
         string IsDocumentSaaSCompatible();
     }
     
+    [System.Runtime.InteropServices.ComImport()]
+    [System.Runtime.InteropServices.Guid("A27F12A1-4305-11D2-BE48-004005A04EDF")]
+    public interface Format : IBtFormat, IFormatEvents_Event {
+    }
+    
     #pragma warning disable CS0108
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.Guid("AC955B42-36D1-4AE9-894E-FE1C693CF07C")]
@@ -129,6 +134,16 @@ namespace BarTender {
     }
     
     [System.Runtime.InteropServices.ComImport()]
+    [System.Runtime.InteropServices.Guid("365EE8DD-7FBD-44CC-8BCA-FF81E54FDF9B")]
+    public interface Messages : IBtMessages {
+    }
+    
+    [System.Runtime.InteropServices.ComImport()]
+    [System.Runtime.InteropServices.Guid("FA07C50C-5AB0-4D97-9477-B611F43C35A5")]
+    public interface Message {
+    }
+    
+    [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.TypeLibType(((short)(4160)))]
     [System.Runtime.InteropServices.Guid("66E43568-4379-11D2-B7D3-00104B639F6F")]
     public interface IBtNamedSubStrings : System.Collections.IEnumerable {
@@ -155,6 +170,112 @@ namespace BarTender {
         [System.Runtime.InteropServices.DispId(5)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         SubString GetSubString([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object Index);
+    }
+    
+    [System.Runtime.InteropServices.ComImport()]
+    [System.Runtime.InteropServices.Guid("66E43568-4379-11D2-B7D3-00104B639F6F")]
+    [System.Runtime.InteropServices.CoClass(typeof(NamedSubStringsClass))]
+    public interface NamedSubStrings : IBtNamedSubStrings {
+    }
+    
+    [System.Runtime.InteropServices.ComImport()]
+    [System.Runtime.InteropServices.Guid("7F7F8914-2977-4B39-B3C3-0EC77DE329A2")]
+    public interface SubString {
+    }
+    
+    [System.Runtime.InteropServices.ComImport()]
+    [System.Runtime.InteropServices.Guid("A0668D43-249C-491F-873B-C6E0467B941A")]
+    [System.Runtime.InteropServices.TypeLibType(((short)(4160)))]
+    public interface IBtPageSetup {
+        
+        [System.Runtime.InteropServices.DispId(13)]
+        [System.Runtime.CompilerServices.SpecialName]
+        void set_PaperHeight([System.Runtime.InteropServices.In, System.Runtime.InteropServices.Optional, System.Runtime.InteropServices.DefaultParameterValue(BtUnits.btUnitsCurrent)] BtUnits units, [System.Runtime.InteropServices.In] float retval);
+        
+        [System.Runtime.InteropServices.DispId(13)]
+        [System.Runtime.CompilerServices.SpecialName]
+        float get_PaperHeight([System.Runtime.InteropServices.In, System.Runtime.InteropServices.Optional, System.Runtime.InteropServices.DefaultParameterValue(BtUnits.btUnitsCurrent)] BtUnits units);
+        
+        [System.Runtime.InteropServices.DispId(14)]
+        [System.Runtime.CompilerServices.SpecialName]
+        void set_MarginLeft([System.Runtime.InteropServices.In, System.Runtime.InteropServices.Optional, System.Runtime.InteropServices.DefaultParameterValue(BtUnits.btUnitsCurrent)] BtUnits units, [System.Runtime.InteropServices.In] float retval);
+        
+        [System.Runtime.InteropServices.DispId(14)]
+        [System.Runtime.CompilerServices.SpecialName]
+        float get_MarginLeft([System.Runtime.InteropServices.In, System.Runtime.InteropServices.Optional, System.Runtime.InteropServices.DefaultParameterValue(BtUnits.btUnitsCurrent)] BtUnits units);
+        
+        [System.Runtime.InteropServices.DispId(15)]
+        [System.Runtime.CompilerServices.SpecialName]
+        void set_MarginRight([System.Runtime.InteropServices.In, System.Runtime.InteropServices.Optional, System.Runtime.InteropServices.DefaultParameterValue(BtUnits.btUnitsCurrent)] BtUnits units, [System.Runtime.InteropServices.In] float retval);
+        
+        [System.Runtime.InteropServices.DispId(15)]
+        [System.Runtime.CompilerServices.SpecialName]
+        float get_MarginRight([System.Runtime.InteropServices.In, System.Runtime.InteropServices.Optional, System.Runtime.InteropServices.DefaultParameterValue(BtUnits.btUnitsCurrent)] BtUnits units);
+        
+        [System.Runtime.InteropServices.DispId(16)]
+        [System.Runtime.CompilerServices.SpecialName]
+        void set_MarginTop([System.Runtime.InteropServices.In, System.Runtime.InteropServices.Optional, System.Runtime.InteropServices.DefaultParameterValue(BtUnits.btUnitsCurrent)] BtUnits units, [System.Runtime.InteropServices.In] float retval);
+        
+        [System.Runtime.InteropServices.DispId(16)]
+        [System.Runtime.CompilerServices.SpecialName]
+        float get_MarginTop([System.Runtime.InteropServices.In, System.Runtime.InteropServices.Optional, System.Runtime.InteropServices.DefaultParameterValue(BtUnits.btUnitsCurrent)] BtUnits units);
+        
+        [System.Runtime.InteropServices.DispId(17)]
+        [System.Runtime.CompilerServices.SpecialName]
+        void set_MarginBottom([System.Runtime.InteropServices.In, System.Runtime.InteropServices.Optional, System.Runtime.InteropServices.DefaultParameterValue(BtUnits.btUnitsCurrent)] BtUnits units, [System.Runtime.InteropServices.In] float retval);
+        
+        [System.Runtime.InteropServices.DispId(17)]
+        [System.Runtime.CompilerServices.SpecialName]
+        float get_MarginBottom([System.Runtime.InteropServices.In, System.Runtime.InteropServices.Optional, System.Runtime.InteropServices.DefaultParameterValue(BtUnits.btUnitsCurrent)] BtUnits units);
+        
+        [System.Runtime.InteropServices.DispId(18)]
+        [System.Runtime.CompilerServices.SpecialName]
+        void set_LabelWidth([System.Runtime.InteropServices.In, System.Runtime.InteropServices.Optional, System.Runtime.InteropServices.DefaultParameterValue(BtUnits.btUnitsCurrent)] BtUnits units, [System.Runtime.InteropServices.In] float retval);
+        
+        [System.Runtime.InteropServices.DispId(18)]
+        [System.Runtime.CompilerServices.SpecialName]
+        float get_LabelWidth([System.Runtime.InteropServices.In, System.Runtime.InteropServices.Optional, System.Runtime.InteropServices.DefaultParameterValue(BtUnits.btUnitsCurrent)] BtUnits units);
+        
+        [System.Runtime.InteropServices.DispId(19)]
+        [System.Runtime.CompilerServices.SpecialName]
+        void set_LabelHeight([System.Runtime.InteropServices.In, System.Runtime.InteropServices.Optional, System.Runtime.InteropServices.DefaultParameterValue(BtUnits.btUnitsCurrent)] BtUnits units, [System.Runtime.InteropServices.In] float retval);
+        
+        [System.Runtime.InteropServices.DispId(19)]
+        [System.Runtime.CompilerServices.SpecialName]
+        float get_LabelHeight([System.Runtime.InteropServices.In, System.Runtime.InteropServices.Optional, System.Runtime.InteropServices.DefaultParameterValue(BtUnits.btUnitsCurrent)] BtUnits units);
+        
+        [System.Runtime.InteropServices.DispId(20)]
+        [System.Runtime.CompilerServices.SpecialName]
+        void set_LabelHoleDiameter([System.Runtime.InteropServices.In, System.Runtime.InteropServices.Optional, System.Runtime.InteropServices.DefaultParameterValue(BtUnits.btUnitsCurrent)] BtUnits units, [System.Runtime.InteropServices.In] float retval);
+        
+        [System.Runtime.InteropServices.DispId(20)]
+        [System.Runtime.CompilerServices.SpecialName]
+        float get_LabelHoleDiameter([System.Runtime.InteropServices.In, System.Runtime.InteropServices.Optional, System.Runtime.InteropServices.DefaultParameterValue(BtUnits.btUnitsCurrent)] BtUnits units);
+        
+        [System.Runtime.InteropServices.DispId(23)]
+        void SetStock([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string StockCategory, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string StockType);
+        
+        [System.Runtime.InteropServices.DispId(25)]
+        [System.Runtime.CompilerServices.SpecialName]
+        void set_LabelGapHorizontal([System.Runtime.InteropServices.In, System.Runtime.InteropServices.Optional, System.Runtime.InteropServices.DefaultParameterValue(BtUnits.btUnitsCurrent)] BtUnits units, [System.Runtime.InteropServices.In] float retval);
+        
+        [System.Runtime.InteropServices.DispId(25)]
+        [System.Runtime.CompilerServices.SpecialName]
+        float get_LabelGapHorizontal([System.Runtime.InteropServices.In, System.Runtime.InteropServices.Optional, System.Runtime.InteropServices.DefaultParameterValue(BtUnits.btUnitsCurrent)] BtUnits units);
+        
+        [System.Runtime.InteropServices.DispId(26)]
+        [System.Runtime.CompilerServices.SpecialName]
+        void set_LabelGapVertical([System.Runtime.InteropServices.In, System.Runtime.InteropServices.Optional, System.Runtime.InteropServices.DefaultParameterValue(BtUnits.btUnitsCurrent)] BtUnits units, [System.Runtime.InteropServices.In] float retval);
+        
+        [System.Runtime.InteropServices.DispId(26)]
+        [System.Runtime.CompilerServices.SpecialName]
+        float get_LabelGapVertical([System.Runtime.InteropServices.In, System.Runtime.InteropServices.Optional, System.Runtime.InteropServices.DefaultParameterValue(BtUnits.btUnitsCurrent)] BtUnits units);
+    }
+    
+    [System.Runtime.InteropServices.ComImport()]
+    [System.Runtime.InteropServices.Guid("A0668D43-249C-491F-873B-C6E0467B941A")]
+    [System.Runtime.InteropServices.CoClass(typeof(PageSetupClass))]
+    public interface PageSetup : IBtPageSetup {
     }
 }
 #pragma warning restore CS1591

@@ -126,6 +126,14 @@ namespace BarTender
         public virtual extern bool UnImpersonateUser();
 
         /// <summary>
+        /// The runtime routes adding and removing a handler to the event provider that
+        /// IApplicationEvents_Event names.
+        /// </summary>
+        public virtual extern event IApplicationEvents_OnCommandLineCompletedEventHandler OnCommandLineCompleted;
+
+        public virtual extern event IApplicationEvents_OnNewPrintJobEventHandler OnNewPrintJob;
+
+        /// <summary>
         /// Explicit DBtApplication members can be reached only through a DBtApplication reference;
         /// they do not show up on ApplicationClass itself.
         /// </summary>
