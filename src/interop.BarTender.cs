@@ -944,6 +944,37 @@ namespace BarTender
             m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)connectionPointContainer;
         }
 
+        /// <summary>
+        /// Run by Dispose, or by the garbage collector: under the lock, unadvises every sink still
+        /// held and releases the connection point. Like any finalizer, it lets no exception out.
+        /// </summary>
+        ~IApplicationEvents_EventProvider()
+        {
+            bool flag = false;
+            try
+            {
+                System.Threading.Monitor.Enter(this, ref flag);
+                if (m_ConnectionPoint != null)
+                {
+                    foreach (IApplicationEvents_SinkHelper IApplicationEvents_SinkHelper in m_aEventSinkHelpers)
+                    {
+                        m_ConnectionPoint.Unadvise(IApplicationEvents_SinkHelper.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                }
+            }
+            catch (Exception)
+            {
+            }
+            finally
+            {
+                if (flag)
+                {
+                    System.Threading.Monitor.Exit(this);
+                }
+            }
+        }
+
         public void Dispose()
         {
             typeof(object).GetMethod("Finalize", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(this, null);
@@ -1108,6 +1139,37 @@ namespace BarTender
         public IFormatEvents_EventProvider(object connectionPointContainer)
         {
             m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)connectionPointContainer;
+        }
+
+        /// <summary>
+        /// Run by Dispose, or by the garbage collector: under the lock, unadvises every sink still
+        /// held and releases the connection point. Like any finalizer, it lets no exception out.
+        /// </summary>
+        ~IFormatEvents_EventProvider()
+        {
+            bool flag = false;
+            try
+            {
+                System.Threading.Monitor.Enter(this, ref flag);
+                if (m_ConnectionPoint != null)
+                {
+                    foreach (IFormatEvents_SinkHelper IFormatEvents_SinkHelper in m_aEventSinkHelpers)
+                    {
+                        m_ConnectionPoint.Unadvise(IFormatEvents_SinkHelper.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                }
+            }
+            catch (Exception)
+            {
+            }
+            finally
+            {
+                if (flag)
+                {
+                    System.Threading.Monitor.Exit(this);
+                }
+            }
         }
 
         public void Dispose()
