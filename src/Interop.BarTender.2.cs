@@ -4,7 +4,7 @@ namespace BarTender
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [Guid("FE56B854-FC56-4578-94E7-EA3CCC4529AC"), TypeLibType((short) 0x1010), InterfaceType((short) 2), ComImport]
+    [Guid("FE56B854-FC56-4578-94E7-EA3CCC4529AC"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FHidden), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), ComImport]
     public interface DBtApplication
     {
         bool Visible { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
@@ -23,7 +23,7 @@ namespace BarTender
         string XMLScript([In, MarshalAs(UnmanagedType.BStr)] string XMLScript, [In] BtXMLSourceType SourceType, [Out, MarshalAs(UnmanagedType.Interface)] out Messages Messages);
     }
 
-    [Guid("233B1ECD-0709-4F2F-9378-9E4BEAD89AF5"), TypeLibType((short) 0x1010), InterfaceType((short) 2), ComImport]
+    [Guid("233B1ECD-0709-4F2F-9378-9E4BEAD89AF5"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FHidden), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), ComImport]
     public interface DBtDatabases
     {
         string Configuration { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
@@ -35,7 +35,7 @@ namespace BarTender
         object GetDatabase([MarshalAs(UnmanagedType.Struct)] object Index);
     }
 
-    [Guid("EEA16F4E-3960-4733-9F67-BD160378274A"), TypeLibType((short) 0x1010), InterfaceType((short) 2), ComImport]
+    [Guid("EEA16F4E-3960-4733-9F67-BD160378274A"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FHidden), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), ComImport]
     public interface DBtDesignObjects
     {
         [DispId(2), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
@@ -56,7 +56,7 @@ namespace BarTender
         object Create(BtObjectType objectType);
     }
 
-    [Guid("8786AEA3-17EC-11D1-8AD8-006097D76312"), TypeLibType((short) 0x1010), InterfaceType((short) 2), ComImport]
+    [Guid("8786AEA3-17EC-11D1-8AD8-006097D76312"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FHidden), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), ComImport]
     public interface DBtFormat
     {
         [DispId(1), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
@@ -142,7 +142,7 @@ namespace BarTender
         string IsDocumentSaaSCompatible();
     }
 
-    [Guid("EF2F3EA1-4147-11D2-BE48-004005A04EDF"), TypeLibType((short) 0x1010), InterfaceType((short) 2), ComImport]
+    [Guid("EF2F3EA1-4147-11D2-BE48-004005A04EDF"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FHidden), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), ComImport]
     public interface DBtFormats
     {
         [return: MarshalAs(UnmanagedType.IDispatch)]
@@ -162,14 +162,14 @@ namespace BarTender
         object OpenWithPassword([In, MarshalAs(UnmanagedType.BStr)] string FileName, [In, MarshalAs(UnmanagedType.BStr)] string Password, [Optional, DefaultParameterValue(false)] bool CloseOutFirstFormat, [Optional, DefaultParameterValue(""), MarshalAs(UnmanagedType.BStr)] string UsePrinter);
     }
 
-    [Guid("04D2C604-4296-11D2-B7D3-00104B639F6F"), TypeLibType((short) 0x1010), InterfaceType((short) 2), ComImport]
+    [Guid("04D2C604-4296-11D2-B7D3-00104B639F6F"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FHidden), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), ComImport]
     public interface DBtInputDataFileSetup
     {
         [DispId(4)]
         bool AutoViewSelectedRecordsBeforePrint { [DispId(4), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(4), MethodImpl(MethodImplOptions.InternalCall)] set; }
     }
 
-    [Guid("0E749607-07EB-4DFE-891F-6A7CA6A7A04C"), TypeLibType((short) 0x1010), InterfaceType((short) 2), ComImport]
+    [Guid("0E749607-07EB-4DFE-891F-6A7CA6A7A04C"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FHidden), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), ComImport]
     public interface DBtJSONDatabase
     {
         [DispId(1)]
@@ -199,7 +199,7 @@ namespace BarTender
         int AlternateRetries { [DispId(12), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(12), MethodImpl(MethodImplOptions.InternalCall)] set; }
     }
 
-    [Guid("0A034461-0828-4066-BC96-F8D4566D30BC"), TypeLibType((short) 0x1010), InterfaceType((short) 2), ComImport]
+    [Guid("0A034461-0828-4066-BC96-F8D4566D30BC"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FHidden), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), ComImport]
     public interface DBtNamedSubStrings
     {
         [DispId(2), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
@@ -215,7 +215,7 @@ namespace BarTender
         object GetSubString([MarshalAs(UnmanagedType.Struct)] object Index);
     }
 
-    [Guid("69930EB0-4675-40DF-9ED0-44C317BA63F0"), TypeLibType((short) 0x1010), InterfaceType((short) 2), ComImport]
+    [Guid("69930EB0-4675-40DF-9ED0-44C317BA63F0"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FHidden), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), ComImport]
     public interface DBtPageSetup
     {
         string PaperName { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
@@ -238,7 +238,7 @@ namespace BarTender
         void SetStock([In, MarshalAs(UnmanagedType.BStr)] string StockCategory, [In, MarshalAs(UnmanagedType.BStr)] string StockType);
     }
 
-    [Guid("DF99461E-3CD2-4612-8A99-39CE3BCECFEC"), TypeLibType((short) 0x1010), InterfaceType((short) 2), ComImport]
+    [Guid("DF99461E-3CD2-4612-8A99-39CE3BCECFEC"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FHidden), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), ComImport]
     public interface DBtQueryPrompts
     {
         [DispId(2), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]

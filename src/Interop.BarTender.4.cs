@@ -4,7 +4,7 @@ namespace BarTender {
 
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.Guid("A27F12A1-4305-11D2-BE48-004005A04EDF")]
-    [System.Runtime.InteropServices.TypeLibType(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
     public interface IBtFormat {
         
         [System.Runtime.InteropServices.DispId(1)]
@@ -36,12 +36,12 @@ namespace BarTender {
         void ExportToFile([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string FileName, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string FileType, [System.Runtime.InteropServices.In] BtColors Color, [System.Runtime.InteropServices.In] BtResolution Resolution, [System.Runtime.InteropServices.In] BtSaveOptions SaveOption);
         
         [System.Runtime.InteropServices.DispId(41)]
-        [System.Runtime.InteropServices.TypeLibFunc(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [System.Runtime.CompilerServices.SpecialName]
         void set_UsedNamesSampleData([System.Runtime.InteropServices.In] BtUsedNamesSampleDataType FieldType, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string Name, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string retval);
         
         [System.Runtime.InteropServices.DispId(41)]
-        [System.Runtime.InteropServices.TypeLibFunc(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [System.Runtime.CompilerServices.SpecialName]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
         string get_UsedNamesSampleData([System.Runtime.InteropServices.In] BtUsedNamesSampleDataType FieldType, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string Name);
@@ -113,16 +113,16 @@ namespace BarTender {
     /// </summary>
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.Guid("365EE8DD-7FBD-44CC-8BCA-FF81E54FDF9B")]
-    [System.Runtime.InteropServices.TypeLibType(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
     public interface IBtMessages : System.Collections.IEnumerable {
         
         [System.Runtime.InteropServices.DispId(3)]
-        [System.Runtime.InteropServices.TypeLibFunc(((short)(32)))]
+        [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FDefaultBind)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         Message Item([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] ref object Index);
         
         [System.Runtime.InteropServices.DispId(-4)]
-        [System.Runtime.InteropServices.TypeLibFunc(((short)(1)))]
+        [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, C" +
             "ustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a" +
             "3a")]
@@ -144,12 +144,12 @@ namespace BarTender {
     }
     
     [System.Runtime.InteropServices.ComImport()]
-    [System.Runtime.InteropServices.TypeLibType(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
     [System.Runtime.InteropServices.Guid("66E43568-4379-11D2-B7D3-00104B639F6F")]
     public interface IBtNamedSubStrings : System.Collections.IEnumerable {
         
         [System.Runtime.InteropServices.DispId(2)]
-        [System.Runtime.InteropServices.TypeLibFunc(((short)(32)))]
+        [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FDefaultBind)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         SubString Item([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] ref object Index);
         
@@ -161,7 +161,7 @@ namespace BarTender {
         void SetAll([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string setStr, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string delimter);
         
         [System.Runtime.InteropServices.DispId(-4)]
-        [System.Runtime.InteropServices.TypeLibFunc(((short)(1)))]
+        [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, C" +
             "ustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a" +
             "3a")]
@@ -185,7 +185,7 @@ namespace BarTender {
     
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.Guid("A0668D43-249C-491F-873B-C6E0467B941A")]
-    [System.Runtime.InteropServices.TypeLibType(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
     public interface IBtPageSetup {
         
         [System.Runtime.InteropServices.DispId(13)]
