@@ -682,12 +682,12 @@ namespace BarTender
         /// between the null check and the call. Messages is passed by ref, so the handler may
         /// replace it and the change reaches the caller.
         /// </summary>
-        public void OnCommandLineCompleted(string CommandLine, ref Messages Messages, string Result)
+        public void OnCommandLineCompleted(string ResponseString, ref Messages Messages, string CommandLine)
         {
             IApplicationEvents_OnCommandLineCompletedEventHandler onCommandLineCompletedDelegate = m_OnCommandLineCompletedDelegate;
             if (onCommandLineCompletedDelegate != null)
             {
-                onCommandLineCompletedDelegate(CommandLine, ref Messages, Result);
+                onCommandLineCompletedDelegate(ResponseString, ref Messages, CommandLine);
                 return;
             }
         }
@@ -696,12 +696,12 @@ namespace BarTender
         /// Same copy-then-check pattern as above; does nothing when this sink was created for
         /// OnCommandLineCompleted.
         /// </summary>
-        public void OnNewPrintJob(string PrintJobName, int Copies)
+        public void OnNewPrintJob(string PrinterName, int JobID)
         {
             IApplicationEvents_OnNewPrintJobEventHandler onNewPrintJobDelegate = m_OnNewPrintJobDelegate;
             if (onNewPrintJobDelegate != null)
             {
-                onNewPrintJobDelegate(PrintJobName, Copies);
+                onNewPrintJobDelegate(PrinterName, JobID);
                 return;
             }
         }
