@@ -688,7 +688,6 @@ namespace BarTender
             if (onCommandLineCompletedDelegate != null)
             {
                 onCommandLineCompletedDelegate(ResponseString, ref Messages, CommandLine);
-                return;
             }
         }
 
@@ -702,7 +701,6 @@ namespace BarTender
             if (onNewPrintJobDelegate != null)
             {
                 onNewPrintJobDelegate(PrinterName, JobID);
-                return;
             }
         }
 
@@ -723,7 +721,7 @@ namespace BarTender
 
 
 
-    internal sealed partial class IApplicationEvents_EventProvider : IApplicationEvents_Event, IDisposable
+    internal sealed class IApplicationEvents_EventProvider : IApplicationEvents_Event, IDisposable
     {
         /// <summary>
         /// Source object cast once in the constructor; Init asks it for the event connection point.
@@ -749,7 +747,6 @@ namespace BarTender
         /// </summary>
         private void Init()
         {
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint pCP = null;
             Guid guid = new Guid(new byte[] {
                 130,
                 187,
@@ -768,8 +765,7 @@ namespace BarTender
                 205,
                 44
             });
-            m_ConnectionPointContainer.FindConnectionPoint(ref guid, out pCP);
-            m_ConnectionPoint = pCP;
+            m_ConnectionPointContainer.FindConnectionPoint(ref guid, out m_ConnectionPoint);
             // A fresh list each time, so sinks from an earlier cycle are never reused.
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
@@ -782,33 +778,29 @@ namespace BarTender
         {
             add
             {
-                IApplicationEvents_SinkHelper IApplicationEvents_SinkHelper = null;
-                int pdwCookie = 0;
-                bool flag = false;
+                bool lockTaken = false;
                 try
                 {
-                    // Monitor.Enter with a ref flag sets the flag only once the lock is actually
-                    // held, so the finally block exits only a lock that was taken.
-                    System.Threading.Monitor.Enter(this, ref flag);
+                    // Monitor.Enter sets lockTaken only once the lock is actually held, so the
+                    // finally block exits only a lock that was taken.
+                    System.Threading.Monitor.Enter(this, ref lockTaken);
                     // First subscription, or first after the connection point was released:
                     // reconnect before advising.
                     if (m_ConnectionPoint == null)
                     {
                         Init();
                     }
-                    IApplicationEvents_SinkHelper = new IApplicationEvents_SinkHelper();
-                    pdwCookie = 0;
+                    IApplicationEvents_SinkHelper sinkHelper = new IApplicationEvents_SinkHelper();
                     // Advise registers the sink with the COM source and returns the cookie that
                     // Unadvise needs later.
-                    m_ConnectionPoint.Advise(IApplicationEvents_SinkHelper, out pdwCookie);
-                    IApplicationEvents_SinkHelper.m_dwCookie = pdwCookie;
+                    m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                     // Only this delegate is set, so this sink's OnNewPrintJob method stays silent.
-                    IApplicationEvents_SinkHelper.m_OnCommandLineCompletedDelegate = value;
-                    m_aEventSinkHelpers.Add(IApplicationEvents_SinkHelper);
+                    sinkHelper.m_OnCommandLineCompletedDelegate = value;
+                    m_aEventSinkHelpers.Add(sinkHelper);
                 }
                 finally
                 {
-                    if (flag)
+                    if (lockTaken)
                     {
                         System.Threading.Monitor.Exit(this);
                     }
@@ -819,10 +811,10 @@ namespace BarTender
             // method, so a newly built delegate for the same method still matches.
             remove
             {
-                bool flag = false;
+                bool lockTaken = false;
                 try
                 {
-                    System.Threading.Monitor.Enter(this, ref flag);
+                    System.Threading.Monitor.Enter(this, ref lockTaken);
                     if (m_aEventSinkHelpers != null)
                     {
                         // Count is captured before RemoveAt, so a value of 1 means the list held
@@ -831,11 +823,11 @@ namespace BarTender
                         int count = m_aEventSinkHelpers.Count;
                         for (int i = 0; i < count; i++)
                         {
-                            IApplicationEvents_SinkHelper IApplicationEvents_SinkHelper = (IApplicationEvents_SinkHelper)m_aEventSinkHelpers[i];
-                            if (IApplicationEvents_SinkHelper.m_OnCommandLineCompletedDelegate != null && IApplicationEvents_SinkHelper.m_OnCommandLineCompletedDelegate.Equals(value))
+                            IApplicationEvents_SinkHelper sinkHelper = (IApplicationEvents_SinkHelper)m_aEventSinkHelpers[i];
+                            if (sinkHelper.m_OnCommandLineCompletedDelegate != null && sinkHelper.m_OnCommandLineCompletedDelegate.Equals(value))
                             {
                                 m_aEventSinkHelpers.RemoveAt(i);
-                                m_ConnectionPoint.Unadvise(IApplicationEvents_SinkHelper.m_dwCookie);
+                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 // Counts sinks of both events together: the connection point is
                                 // released only when no handler of either kind remains. For
                                 // example, with one OnNewPrintJob and one OnCommandLineCompleted
@@ -853,7 +845,7 @@ namespace BarTender
                 }
                 finally
                 {
-                    if (flag)
+                    if (lockTaken)
                     {
                         System.Threading.Monitor.Exit(this);
                     }
@@ -869,28 +861,24 @@ namespace BarTender
         {
             add
             {
-                IApplicationEvents_SinkHelper IApplicationEvents_SinkHelper = null;
-                int pdwCookie = 0;
-                bool flag = false;
+                bool lockTaken = false;
                 try
                 {
-                    System.Threading.Monitor.Enter(this, ref flag);
+                    System.Threading.Monitor.Enter(this, ref lockTaken);
                     if (m_ConnectionPoint == null)
                     {
                         Init();
                     }
-                    IApplicationEvents_SinkHelper = new IApplicationEvents_SinkHelper();
-                    pdwCookie = 0;
-                    m_ConnectionPoint.Advise(IApplicationEvents_SinkHelper, out pdwCookie);
-                    IApplicationEvents_SinkHelper.m_dwCookie = pdwCookie;
+                    IApplicationEvents_SinkHelper sinkHelper = new IApplicationEvents_SinkHelper();
+                    m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                     // The sink's OnCommandLineCompleted stays a no-op because its delegate is left
                     // null.
-                    IApplicationEvents_SinkHelper.m_OnNewPrintJobDelegate = value;
-                    m_aEventSinkHelpers.Add(IApplicationEvents_SinkHelper);
+                    sinkHelper.m_OnNewPrintJobDelegate = value;
+                    m_aEventSinkHelpers.Add(sinkHelper);
                 }
                 finally
                 {
-                    if (flag)
+                    if (lockTaken)
                     {
                         System.Threading.Monitor.Exit(this);
                     }
@@ -898,22 +886,22 @@ namespace BarTender
             }
             remove
             {
-                bool flag = false;
+                bool lockTaken = false;
                 try
                 {
-                    System.Threading.Monitor.Enter(this, ref flag);
+                    System.Threading.Monitor.Enter(this, ref lockTaken);
                     if (m_aEventSinkHelpers != null)
                     {
                         int count = m_aEventSinkHelpers.Count;
                         for (int i = 0; i < count; i++)
                         {
-                            IApplicationEvents_SinkHelper IApplicationEvents_SinkHelper = (IApplicationEvents_SinkHelper)m_aEventSinkHelpers[i];
+                            IApplicationEvents_SinkHelper sinkHelper = (IApplicationEvents_SinkHelper)m_aEventSinkHelpers[i];
                             // Only sinks created for OnNewPrintJob can match here, because sinks
                             // for the other event keep this delegate null.
-                            if (IApplicationEvents_SinkHelper.m_OnNewPrintJobDelegate != null && IApplicationEvents_SinkHelper.m_OnNewPrintJobDelegate.Equals(value))
+                            if (sinkHelper.m_OnNewPrintJobDelegate != null && sinkHelper.m_OnNewPrintJobDelegate.Equals(value))
                             {
                                 m_aEventSinkHelpers.RemoveAt(i);
-                                m_ConnectionPoint.Unadvise(IApplicationEvents_SinkHelper.m_dwCookie);
+                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 if (count <= 1)
                                 {
                                     Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -927,7 +915,7 @@ namespace BarTender
                 }
                 finally
                 {
-                    if (flag)
+                    if (lockTaken)
                     {
                         System.Threading.Monitor.Exit(this);
                     }
@@ -950,15 +938,15 @@ namespace BarTender
         /// </summary>
         ~IApplicationEvents_EventProvider()
         {
-            bool flag = false;
+            bool lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter(this, ref flag);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 if (m_ConnectionPoint != null)
                 {
-                    foreach (IApplicationEvents_SinkHelper IApplicationEvents_SinkHelper in m_aEventSinkHelpers)
+                    foreach (IApplicationEvents_SinkHelper sinkHelper in m_aEventSinkHelpers)
                     {
-                        m_ConnectionPoint.Unadvise(IApplicationEvents_SinkHelper.m_dwCookie);
+                        m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                     }
                     Marshal.ReleaseComObject(m_ConnectionPoint);
                 }
@@ -968,7 +956,7 @@ namespace BarTender
             }
             finally
             {
-                if (flag)
+                if (lockTaken)
                 {
                     System.Threading.Monitor.Exit(this);
                 }
@@ -1007,7 +995,6 @@ namespace BarTender
             if (onNewPrintJobDelegate != null)
             {
                 onNewPrintJobDelegate(PrintJobName, Copies);
-                return;
             }
         }
 
@@ -1018,7 +1005,7 @@ namespace BarTender
         }
     }
 
-    internal sealed partial class IFormatEvents_EventProvider : IFormatEvents_Event, IDisposable
+    internal sealed class IFormatEvents_EventProvider : IFormatEvents_Event, IDisposable
     {
         /// <summary>
         /// Provider for IFormatEvents that works like the application provider: a lazy connection
@@ -1036,7 +1023,6 @@ namespace BarTender
         /// </summary>
         private void Init()
         {
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint pCP = null;
             Guid guid = new Guid(new byte[] {
                 138,
                 167,
@@ -1055,8 +1041,7 @@ namespace BarTender
                 149,
                 147
             });
-            m_ConnectionPointContainer.FindConnectionPoint(ref guid, out pCP);
-            m_ConnectionPoint = pCP;
+            m_ConnectionPointContainer.FindConnectionPoint(ref guid, out m_ConnectionPoint);
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
 
@@ -1067,26 +1052,22 @@ namespace BarTender
         {
             add
             {
-                IFormatEvents_SinkHelper IFormatEvents_SinkHelper = null;
-                int pdwCookie = 0;
-                bool flag = false;
+                bool lockTaken = false;
                 try
                 {
-                    System.Threading.Monitor.Enter(this, ref flag);
+                    System.Threading.Monitor.Enter(this, ref lockTaken);
                     if (m_ConnectionPoint == null)
                     {
                         Init();
                     }
-                    IFormatEvents_SinkHelper = new IFormatEvents_SinkHelper();
-                    pdwCookie = 0;
-                    m_ConnectionPoint.Advise(IFormatEvents_SinkHelper, out pdwCookie);
-                    IFormatEvents_SinkHelper.m_dwCookie = pdwCookie;
-                    IFormatEvents_SinkHelper.m_OnNewPrintJobDelegate = value;
-                    m_aEventSinkHelpers.Add(IFormatEvents_SinkHelper);
+                    IFormatEvents_SinkHelper sinkHelper = new IFormatEvents_SinkHelper();
+                    m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
+                    sinkHelper.m_OnNewPrintJobDelegate = value;
+                    m_aEventSinkHelpers.Add(sinkHelper);
                 }
                 finally
                 {
-                    if (flag)
+                    if (lockTaken)
                     {
                         System.Threading.Monitor.Exit(this);
                     }
@@ -1097,20 +1078,20 @@ namespace BarTender
             // starts over with Init.
             remove
             {
-                bool flag = false;
+                bool lockTaken = false;
                 try
                 {
-                    System.Threading.Monitor.Enter(this, ref flag);
+                    System.Threading.Monitor.Enter(this, ref lockTaken);
                     if (m_aEventSinkHelpers != null)
                     {
                         int count = m_aEventSinkHelpers.Count;
                         for (int i = 0; i < count; i++)
                         {
-                            IFormatEvents_SinkHelper IFormatEvents_SinkHelper = (IFormatEvents_SinkHelper)m_aEventSinkHelpers[i];
-                            if (IFormatEvents_SinkHelper.m_OnNewPrintJobDelegate != null && IFormatEvents_SinkHelper.m_OnNewPrintJobDelegate.Equals(value))
+                            IFormatEvents_SinkHelper sinkHelper = (IFormatEvents_SinkHelper)m_aEventSinkHelpers[i];
+                            if (sinkHelper.m_OnNewPrintJobDelegate != null && sinkHelper.m_OnNewPrintJobDelegate.Equals(value))
                             {
                                 m_aEventSinkHelpers.RemoveAt(i);
-                                m_ConnectionPoint.Unadvise(IFormatEvents_SinkHelper.m_dwCookie);
+                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 if (count <= 1)
                                 {
                                     Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -1124,7 +1105,7 @@ namespace BarTender
                 }
                 finally
                 {
-                    if (flag)
+                    if (lockTaken)
                     {
                         System.Threading.Monitor.Exit(this);
                     }
@@ -1147,15 +1128,15 @@ namespace BarTender
         /// </summary>
         ~IFormatEvents_EventProvider()
         {
-            bool flag = false;
+            bool lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter(this, ref flag);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 if (m_ConnectionPoint != null)
                 {
-                    foreach (IFormatEvents_SinkHelper IFormatEvents_SinkHelper in m_aEventSinkHelpers)
+                    foreach (IFormatEvents_SinkHelper sinkHelper in m_aEventSinkHelpers)
                     {
-                        m_ConnectionPoint.Unadvise(IFormatEvents_SinkHelper.m_dwCookie);
+                        m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                     }
                     Marshal.ReleaseComObject(m_ConnectionPoint);
                 }
@@ -1165,7 +1146,7 @@ namespace BarTender
             }
             finally
             {
-                if (flag)
+                if (lockTaken)
                 {
                     System.Threading.Monitor.Exit(this);
                 }
