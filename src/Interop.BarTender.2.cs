@@ -251,4 +251,121 @@ namespace BarTender
         [return: MarshalAs(UnmanagedType.BStr)]
         string ExportToXML();
     }
+
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("BCC3D373-D9EE-4C45-8FA3-A41CFCC12D79")]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
+    public interface DBtViewRecordNavigator {
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1)]
+        bool Enabled {
+            
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(1)]
+            get;
+            
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(1)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(3)]
+        int CurrentRecord {
+            
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(3)]
+            get;
+            
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(3)]
+            set;
+        }
+    }
+    
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("66E4356A-4379-11D2-B7D3-00104B639F6F")]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
+    public interface DBtWindow {
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1)]
+        int Left {
+            
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(1)]
+            get;
+            
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(1)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(2)]
+        int Top {
+            
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(2)]
+            get;
+            
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(2)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(3)]
+        int Width {
+            
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(3)]
+            get;
+            
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(3)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(4)]
+        int Height {
+            
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(4)]
+            get;
+            
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(4)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(5)]
+        BtWindowState WindowState {
+            
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(5)]
+            get;
+            
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(5)]
+            set;
+        }
+    }
+    
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("449EE194-B6C3-4B22-9185-58A26766261E")]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
+    public interface DBtXMLDatabase {
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1)]
+        string XmlFileName {
+            
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(1)]
+            get;
+            
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(1)]
+            set;
+        }
+    }
 }
